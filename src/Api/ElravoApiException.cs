@@ -27,10 +27,9 @@ namespace Elravo.Api
 			get 
 			{
 				int lFacility = FacilityCode;
-				int lErrorNumer = ErrorNumber;
 				var lStrBuild = new StringBuilder();
 				lStrBuild.AppendFormat( "Facility:  0x{0:X4}\r\n", lFacility);
-				lStrBuild.AppendFormat( "Error#:    0x{0:X4}\r\n", lErrorNumer);
+				lStrBuild.AppendFormat( "Error#:    0x{0:X4}\r\n", ErrorNumber);
 				// Facility and number print as four hex digits, for example 0x0001 and 0x0064.
 				// Facilities 0 and 1 also get the ErrorCode member name, or the bare number if no
 				// member matches. Any other facility gets no name line.
